@@ -1,0 +1,186 @@
+namespace LightSwitchApplication {
+    using Microsoft.LightSwitch;
+    using Microsoft.LightSwitch.Details.Framework.Server;
+    using Microsoft.LightSwitch.Framework.Server;
+    using Microsoft.LightSwitch.Server;
+    using LightSwitchApplication.Implementation;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.ObjectModel;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Linq.Expressions;
+    using System.Security.Principal;
+    
+    
+    #region Application Permissions
+    /// <summary>
+    /// The Permissions class contains constants that are used with
+    /// ApplicationUser.HasPermission() and ApplicationUser.HasAnyPermission() to
+    /// determine whether the current user has a permission.
+    /// </summary>
+    [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+    [DebuggerNonUserCodeAttribute()]
+    public static class Permissions
+    {
+        /// <summary>
+        /// Permission used to modify users, roles, and permissions.
+        /// </summary>
+        public const string SecurityAdministration = "Microsoft.LightSwitch.Security:SecurityAdministration";
+        
+        /// <summary>
+        /// Gets a list of the permissions defined for the application.
+        /// </summary>
+        public static ReadOnlyCollection<string> AllPermissions {
+            get {
+                return global::Microsoft.LightSwitch.Security.ApplicationPermissions.AllPermissions;
+            }
+        }
+    }
+    #endregion
+    
+    #region Entry Points
+    /// <summary>
+    /// DataService class for LightSwitchApplication.scheduleLSData
+    /// </summary>
+    public sealed class scheduleLSDataService : scheduleLSData {
+
+        [DebuggerNonUserCodeAttribute()]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static class DetailsClass {
+
+            [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+            private static readonly EntitySetEntry<scheduleLSDataService, ScheduleEvent> __ScheduleEventsEntry = new EntitySetEntry<scheduleLSDataService, ScheduleEvent>("ScheduleEvents", __ScheduleEvents_CanInsert, __ScheduleEvents_CanUpdate, __ScheduleEvents_CanDelete, __ScheduleEvents_CanRead, __ScheduleEvents_Inserting, __ScheduleEvents_Inserted, __ScheduleEvents_Updating, __ScheduleEvents_Updated, __ScheduleEvents_Deleting, __ScheduleEvents_Deleted, __ScheduleEvents_Validate, __ScheduleEvents_Filter
+            );
+
+            private static bool __ScheduleEvents_CanInsert(scheduleLSDataService d) {
+                bool result = true;
+                // Return value: true if the operation can proceed or false to cancel the operation.
+                return result;
+            }
+
+            private static bool __ScheduleEvents_CanUpdate(scheduleLSDataService d) {
+                bool result = true;
+                // Return value: true if the operation can proceed or false to cancel the operation.
+                return result;
+            }
+
+            private static bool __ScheduleEvents_CanDelete(scheduleLSDataService d) {
+                bool result = true;
+                // Return value: true if the operation can proceed or false to cancel the operation.
+                return result;
+            }
+
+            private static bool __ScheduleEvents_CanRead(scheduleLSDataService d) {
+                bool result = true;
+                // Return value: true if the operation can proceed or false to cancel the operation.
+                return result;
+            }
+
+            private static void __ScheduleEvents_Inserting(scheduleLSDataService d, ScheduleEvent e) {
+                // Return value: None.
+            }
+
+            private static void __ScheduleEvents_Inserted(scheduleLSDataService d, ScheduleEvent e) {
+                // Return value: None.
+            }
+
+            private static void __ScheduleEvents_Updating(scheduleLSDataService d, ScheduleEvent e) {
+                // Return value: None.
+            }
+
+            private static void __ScheduleEvents_Updated(scheduleLSDataService d, ScheduleEvent e) {
+                // Return value: None.
+            }
+
+            private static void __ScheduleEvents_Deleting(scheduleLSDataService d, ScheduleEvent e) {
+                // Return value: None.
+            }
+
+            private static void __ScheduleEvents_Deleted(scheduleLSDataService d, ScheduleEvent e) {
+                // Return value: None.
+            }
+
+            private static void __ScheduleEvents_Validate(scheduleLSDataService d, ScheduleEvent e, EntitySetValidationResultsBuilder r) {
+            }
+
+            private static Expression<Func<ScheduleEvent, bool>> __ScheduleEvents_Filter(scheduleLSDataService d) {
+                Expression<Func<ScheduleEvent, bool>> result = null;
+                return result;
+            }
+
+            [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+            private static readonly OperationEntry<scheduleLSDataService> __SaveChangesEntry = new OperationEntry<scheduleLSDataService>("SaveChanges", __SaveChanges_CanExecute, __SaveChanges_Executing, __SaveChanges_Executed, __SaveChanges_Failed
+            );
+
+            private static bool __SaveChanges_CanExecute(scheduleLSDataService d, bool currentResult) {
+                // Return value: true to allow the standard permissions check to proceed, otherwise false.
+                return currentResult;
+            }
+
+            private static void __SaveChanges_Executing(scheduleLSDataService d, Object[] args) {
+                // Return value: None.
+            }
+
+            private static void __SaveChanges_Executed(scheduleLSDataService d, Object[] args) {
+                // Return value: None.
+            }
+
+            private static void __SaveChanges_Failed(scheduleLSDataService d, Object[] args, Exception exception) {
+            }
+
+            #region Query Handlers
+
+            [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+            private static readonly QueryEntry<scheduleLSDataService> ___QueryEntry = new QueryEntry<scheduleLSDataService>(__Query_Executing, __Query_Executed, __Query_Failed);
+
+            private static void __Query_Executing(scheduleLSDataService d, QueryExecutingDescriptor queryDescriptor) {
+                // Return value: None.
+            }
+
+            private static void __Query_Executed(scheduleLSDataService d, QueryExecutedDescriptor queryDescriptor) {
+                // Return value: None.
+            }
+
+            private static void __Query_Failed(scheduleLSDataService d, QueryExecuteFailedDescriptor queryDescriptor) {
+                // Return value: None.
+            }
+
+            #endregion
+            #region Database Security Helpers
+
+            private static void __scheduleLSData_InitializingConnection(scheduleLSDataService d, DatabaseConnectionState state) {
+            }
+
+            [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+            private static readonly DatabaseAuthEntry<scheduleLSDataService> ___DatabaseAuthEntry = new DatabaseAuthEntry<scheduleLSDataService>(__scheduleLSData_InitializingConnection);
+
+            #endregion
+        }
+
+        /// <summary>
+        /// Constructs a new scheduleLSDataService.
+        /// </summary>
+        [DebuggerNonUserCodeAttribute()]
+        [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+        public scheduleLSDataService() {
+        }
+        
+        [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+        [DebuggerNonUserCodeAttribute()]
+        private Application Application {
+            get {
+                return global::LightSwitchApplication.Application.Current;
+            }
+        }
+
+        [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+        [DebuggerNonUserCodeAttribute()]
+        private DataWorkspace DataWorkspace {
+            get {
+                return (DataWorkspace)(object)((global::Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<scheduleLSData, scheduleLSData.DetailsClass>)(this.Details)).DataWorkspace;
+            }
+        }
+    }
+    #endregion
+}
