@@ -2,6 +2,7 @@ namespace LightSwitchApplication {
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Details.Framework.Server;
     using Microsoft.LightSwitch.Framework.Server;
+    using Microsoft.LightSwitch.Internal;
     using Microsoft.LightSwitch.Server;
     using LightSwitchApplication.Implementation;
     using System;
@@ -179,6 +180,248 @@ namespace LightSwitchApplication {
         private DataWorkspace DataWorkspace {
             get {
                 return (DataWorkspace)(object)((global::Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<scheduleLSData, scheduleLSData.DetailsClass>)(this.Details)).DataWorkspace;
+            }
+        }
+    }
+    #endregion
+
+    #region Application
+    /// <summary>
+    /// The server application; constructed by the ApplicationFactory.
+    /// </summary>
+    [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+    [DebuggerNonUserCodeAttribute()]
+    public sealed class Application : IServerApplication, IModule {
+
+        public Application(global::Microsoft.LightSwitch.Model.IServiceApplicationDefinition applicationDefinition, global::Microsoft.LightSwitch.Threading.IDispatcher logicDispatcher) {
+            Current = this;
+        }
+
+        /// <summary>
+        /// Gets the application created by the ApplicationFactory.
+        /// </summary>
+        public static Application Current { get; private set; }
+    }
+
+    /// <summary>
+    /// The context of one request on the server, with its DataWorkspace.
+    /// </summary>
+    [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+    [DebuggerNonUserCodeAttribute()]
+    public sealed class ServerApplicationContext : IServerApplicationContext {
+
+        private readonly DataWorkspace _DataWorkspace = new DataWorkspace();
+
+        public DataWorkspace DataWorkspace {
+            get {
+                return this._DataWorkspace;
+            }
+        }
+
+        IDataWorkspace IServerApplicationContext.DataWorkspace {
+            get {
+                return this._DataWorkspace;
+            }
+        }
+    }
+    #endregion
+
+    #region Data Workspace
+    [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+    [DebuggerNonUserCodeAttribute()]
+    public sealed class DataWorkspace : IDataWorkspace {
+
+        private scheduleLSDataService _scheduleLSData;
+
+        public scheduleLSDataService scheduleLSData {
+            get {
+                if ((this._scheduleLSData == null)) {
+                    IDataServiceFactory factory = ServerHost.Container.GetExportedValue<IDataServiceFactory>();
+                    scheduleLSDataService dataService = (scheduleLSDataService)factory.CreateDataService(typeof(scheduleLSDataService));
+                    dataService.Details.DataWorkspace = this;
+                    dataService.Details.Implementation = factory.CreateDataServiceImplementation(dataService);
+                    this._scheduleLSData = dataService;
+                }
+                return this._scheduleLSData;
+            }
+        }
+    }
+    #endregion
+
+    #region Data Services
+    /// <summary>
+    /// The data service of the scheduleLSData data source.
+    /// </summary>
+    [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+    [DebuggerNonUserCodeAttribute()]
+    public abstract class scheduleLSData : IDataService {
+
+        private readonly DetailsClass _Details = new DetailsClass();
+
+        public DetailsClass Details {
+            get {
+                return this._Details;
+            }
+        }
+
+        IDataServiceImplementation IDataService.Implementation {
+            get {
+                return this._Details.Implementation;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public sealed class DetailsClass : global::Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<scheduleLSData, scheduleLSData.DetailsClass> {
+
+            public IDataServiceImplementation Implementation { get; set; }
+        }
+    }
+    #endregion
+
+    #region Entities
+    /// <summary>
+    /// The ScheduleEvent entity, read and written through its implementation.
+    /// </summary>
+    [GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+    [DebuggerNonUserCodeAttribute()]
+    public sealed class ScheduleEvent : IEntityObject, IEntityImplementationHost, INotifyPropertyChanged {
+
+        private readonly DetailsClass.IImplementation _implementation;
+
+        public ScheduleEvent(DetailsClass.IImplementation implementation) {
+            this._implementation = implementation;
+            implementation.Initialize(this);
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public int Id {
+            get {
+                return this._implementation.Id;
+            }
+            set {
+                this._implementation.Id = value;
+            }
+        }
+
+        public string Subject {
+            get {
+                return this._implementation.Subject;
+            }
+            set {
+                this._implementation.Subject = value;
+            }
+        }
+
+        public Nullable<DateTime> StartTime {
+            get {
+                return this._implementation.StartTime;
+            }
+            set {
+                this._implementation.StartTime = value;
+            }
+        }
+
+        public Nullable<DateTime> EndTime {
+            get {
+                return this._implementation.EndTime;
+            }
+            set {
+                this._implementation.EndTime = value;
+            }
+        }
+
+        public Nullable<bool> AllDay {
+            get {
+                return this._implementation.AllDay;
+            }
+            set {
+                this._implementation.AllDay = value;
+            }
+        }
+
+        public Nullable<bool> Recurrence {
+            get {
+                return this._implementation.Recurrence;
+            }
+            set {
+                this._implementation.Recurrence = value;
+            }
+        }
+
+        public string RecurrenceRule {
+            get {
+                return this._implementation.RecurrenceRule;
+            }
+            set {
+                this._implementation.RecurrenceRule = value;
+            }
+        }
+
+        public string StartTimeZone {
+            get {
+                return this._implementation.StartTimeZone;
+            }
+            set {
+                this._implementation.StartTimeZone = value;
+            }
+        }
+
+        public string EndTimeZone {
+            get {
+                return this._implementation.EndTimeZone;
+            }
+            set {
+                this._implementation.EndTimeZone = value;
+            }
+        }
+
+        public string Categorize {
+            get {
+                return this._implementation.Categorize;
+            }
+            set {
+                this._implementation.Categorize = value;
+            }
+        }
+
+        public int StaffId {
+            get {
+                return this._implementation.StaffId;
+            }
+            set {
+                this._implementation.StaffId = value;
+            }
+        }
+
+        IEntityImplementation IEntityObject.Implementation {
+            get {
+                return this._implementation;
+            }
+        }
+
+        void IEntityImplementationHost.RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler handler = this.PropertyChanged;
+            if ((handler != null)) {
+                handler(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static class DetailsClass {
+
+            public interface IImplementation : IEntityImplementation {
+                int Id { get; set; }
+                string Subject { get; set; }
+                Nullable<DateTime> StartTime { get; set; }
+                Nullable<DateTime> EndTime { get; set; }
+                Nullable<bool> AllDay { get; set; }
+                Nullable<bool> Recurrence { get; set; }
+                string RecurrenceRule { get; set; }
+                string StartTimeZone { get; set; }
+                string EndTimeZone { get; set; }
+                string Categorize { get; set; }
+                int StaffId { get; set; }
             }
         }
     }

@@ -5,7 +5,7 @@ namespace LightSwitchApplication.Implementation {
     using LightSwitchApplication;
     using System;
     using System.CodeDom.Compiler;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Diagnostics;
     using System.Linq.Expressions;
     using System.Runtime.Serialization;

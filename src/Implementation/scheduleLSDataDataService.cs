@@ -4,8 +4,8 @@ namespace LightSwitchApplication.Implementation {
     using Microsoft.LightSwitch.ServerGenerated;
     using System.CodeDom.Compiler;
     using System.ComponentModel.Composition;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Diagnostics;
     using System.Linq;
     using System.Security.Principal;
