@@ -132,7 +132,7 @@ namespace Microsoft.LightSwitch.Server {
                     }
                     set.Validate(this.d, entity, new EntitySetValidationResultsBuilder());
                     hooks[1](this.d, entity);
-                    changes.Add(Tuple.Create(entity, hooks));
+                    changes.Add(new Tuple<dynamic, dynamic[]>(entity, hooks));
                 }
                 this.ObjectContext.SaveChanges();
                 foreach (Tuple<dynamic, dynamic[]> change in changes) {

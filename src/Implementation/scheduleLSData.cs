@@ -2,6 +2,8 @@ using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
 
+[assembly: EdmSchemaAttribute()]
+
 namespace LightSwitchApplication.Implementation
 {
     public class scheduleLSData : ObjectContext
