@@ -19,6 +19,7 @@ namespace Microsoft.LightSwitch.Server {
     public sealed class ServerHost {
         private static bool configured;
         private readonly Assembly application;
+        private readonly IServerApplicationFactory factory;
 
         public ServerHost(Assembly application) {
             if (!configured) {
@@ -27,15 +28,13 @@ namespace Microsoft.LightSwitch.Server {
             }
             this.application = application;
             Container = new CompositionContainer(new AssemblyCatalog(application));
-            this.Factory = Container.GetExportedValue<IServerApplicationFactory>();
-            this.Application = this.Factory.CreateApplication(null, null);
+            this.factory = Container.GetExportedValue<IServerApplicationFactory>();
+            this.Application = this.factory.CreateApplication(null, null);
             this.Module = Container.GetExportedValue<IModuleFactory>().GetModule(null);
         }
 
         // The composition of the application's exports, through which the workspace and the insert reach them.
         public static CompositionContainer Container { get; private set; }
-
-        public IServerApplicationFactory Factory { get; private set; }
 
         public IServerApplication Application { get; private set; }
 
@@ -43,14 +42,14 @@ namespace Microsoft.LightSwitch.Server {
 
         public ServerRequest BeginRequest() {
             Type dataService = this.application.GetTypes().Single(t => t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(DataService<>));
-            IDataWorkspace workspace = this.Factory.CreateContext().DataWorkspace;
+            IDataWorkspace workspace = this.factory.CreateContext().DataWorkspace;
             return new ServerRequest((IDataService)((dynamic)Activator.CreateInstance(dataService)).Resolve(workspace));
         }
     }
 
     public sealed class ServerRequest {
         private readonly IDataService service;
-        private readonly dynamic d;
+        private readonly dynamic d; // the service, as the hooks take it for their first argument d
         private readonly object[] entries;
         private ObjectContext objectContext;
 
@@ -58,10 +57,6 @@ namespace Microsoft.LightSwitch.Server {
             this.service = service;
             this.d = service;
             this.entries = service.GetType().GetNestedType("DetailsClass").GetFields(BindingFlags.NonPublic | BindingFlags.Static).Select(f => f.GetValue(null)).ToArray();
-        }
-
-        public IDataService Service {
-            get { return this.service; }
         }
 
         // The data service's object context, made once; the database auth entry runs after it is made.
