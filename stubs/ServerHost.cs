@@ -18,7 +18,7 @@ namespace Microsoft.LightSwitch.Server {
 
     public sealed class ServerHost {
         private static bool configured;
-        private readonly Assembly application;
+        private readonly Type dataService;
         private readonly IServerApplicationFactory factory;
 
         public ServerHost(Assembly application) {
@@ -26,7 +26,7 @@ namespace Microsoft.LightSwitch.Server {
                 DbConfiguration.SetConfiguration(new SqlServerStandIn());
                 configured = true;
             }
-            this.application = application;
+            this.dataService = application.GetTypes().Single(t => t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(DataService<>));
             Container = new CompositionContainer(new AssemblyCatalog(application));
             this.factory = Container.GetExportedValue<IServerApplicationFactory>();
             this.Application = this.factory.CreateApplication(null, null);
@@ -41,9 +41,8 @@ namespace Microsoft.LightSwitch.Server {
         public IModule Module { get; private set; }
 
         public ServerRequest BeginRequest() {
-            Type dataService = this.application.GetTypes().Single(t => t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(DataService<>));
             IDataWorkspace workspace = this.factory.CreateContext().DataWorkspace;
-            return new ServerRequest((IDataService)((dynamic)Activator.CreateInstance(dataService)).Resolve(workspace));
+            return new ServerRequest((IDataService)((dynamic)Activator.CreateInstance(this.dataService)).Resolve(workspace));
         }
     }
 
