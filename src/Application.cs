@@ -179,7 +179,7 @@ namespace LightSwitchApplication {
         [DebuggerNonUserCodeAttribute()]
         private DataWorkspace DataWorkspace {
             get {
-                return (DataWorkspace)(object)((global::Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<scheduleLSData, scheduleLSData.DetailsClass>)(this.Details)).DataWorkspace;
+                return (DataWorkspace)this.Details.DataWorkspace;
             }
         }
     }
