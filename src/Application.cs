@@ -55,27 +55,23 @@ namespace LightSwitchApplication {
             );
 
             private static bool __ScheduleEvents_CanInsert(scheduleLSDataService d) {
-                bool result = true;
                 // Return value: true if the operation can proceed or false to cancel the operation.
-                return result;
+                return true;
             }
 
             private static bool __ScheduleEvents_CanUpdate(scheduleLSDataService d) {
-                bool result = true;
                 // Return value: true if the operation can proceed or false to cancel the operation.
-                return result;
+                return true;
             }
 
             private static bool __ScheduleEvents_CanDelete(scheduleLSDataService d) {
-                bool result = true;
                 // Return value: true if the operation can proceed or false to cancel the operation.
-                return result;
+                return true;
             }
 
             private static bool __ScheduleEvents_CanRead(scheduleLSDataService d) {
-                bool result = true;
                 // Return value: true if the operation can proceed or false to cancel the operation.
-                return result;
+                return true;
             }
 
             private static void __ScheduleEvents_Inserting(scheduleLSDataService d, ScheduleEvent e) {
@@ -106,8 +102,7 @@ namespace LightSwitchApplication {
             }
 
             private static Expression<Func<ScheduleEvent, bool>> __ScheduleEvents_Filter(scheduleLSDataService d) {
-                Expression<Func<ScheduleEvent, bool>> result = null;
-                return result;
+                return null;
             }
 
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
